@@ -1,0 +1,156 @@
+namespace UnoWeather.Wasm
+{
+	/// <summary>
+	/// Registers binding metadata for ComboBoxAutomationPeer: read-only getters for its expand,
+	/// value and window properties, layered on the metadata built by MetadataBuilder_046.
+	/// </summary>
+	internal static class MetadataBuilder_045
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			// When a derived builder passes its own instance, that instance is filled in and no
+			// new one is made; 17 is passed as the first constructor argument.
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				(int)17,
+				typeof(global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)
+			);
+
+			// Base-type properties are added first, so this type's own entries come after the
+			// inherited ones in the same instance.
+			MetadataBuilder_046.Build(bindableType);
+			// Every property here is read-only: the setter is null, so a two-way binding cannot
+			// write back through this metadata.
+			bindableType.AddProperty(
+				fullName: "ExpandCollapseState",
+				type: typeof(global::Windows.UI.Xaml.Automation.ExpandCollapseState),
+				getter: GetExpandCollapseState,
+				setter: null
+			);
+			bindableType.AddProperty(
+				fullName: "IsReadOnly",
+				type: typeof(bool),
+				getter: GetIsReadOnly,
+				setter: null
+			);
+			bindableType.AddProperty(
+				fullName: "Value",
+				type: typeof(string),
+				getter: GetValue,
+				setter: null
+			);
+			bindableType.AddProperty(
+				fullName: "InteractionState",
+				type: typeof(global::Windows.UI.Xaml.Automation.WindowInteractionState),
+				getter: GetInteractionState,
+				setter: null
+			);
+			bindableType.AddProperty(
+				fullName: "IsModal",
+				type: typeof(bool),
+				getter: GetIsModal,
+				setter: null
+			);
+			bindableType.AddProperty(
+				fullName: "IsTopmost",
+				type: typeof(bool),
+				getter: GetIsTopmost,
+				setter: null
+			);
+			bindableType.AddProperty(
+				fullName: "Maximizable",
+				type: typeof(bool),
+				getter: GetMaximizable,
+				setter: null
+			);
+			bindableType.AddProperty(
+				fullName: "Minimizable",
+				type: typeof(bool),
+				getter: GetMinimizable,
+				setter: null
+			);
+			bindableType.AddProperty(
+				fullName: "VisualState",
+				type: typeof(global::Windows.UI.Xaml.Automation.WindowVisualState),
+				getter: GetVisualState,
+				setter: null
+			);
+
+			return bindableType; 
+		}
+
+		/// <summary>
+		/// The getters ignore precedence and cast directly; an instance that is not a
+		/// ComboBoxAutomationPeer throws InvalidCastException.
+		/// </summary>
+		static object GetExpandCollapseState(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
+
+			return that.ExpandCollapseState;
+		}
+
+		static object GetIsReadOnly(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
+
+			return that.IsReadOnly;
+		}
+
+		/// <summary>
+		/// Value is registered as string; null comes back as null, with no conversion.
+		/// </summary>
+		static object GetValue(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
+
+			return that.Value;
+		}
+
+		static object GetInteractionState(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
+
+			return that.InteractionState;
+		}
+
+		static object GetIsModal(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
+
+			return that.IsModal;
+		}
+
+		static object GetIsTopmost(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
+
+			return that.IsTopmost;
+		}
+
+		static object GetMaximizable(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
+
+			return that.Maximizable;
+		}
+
+		static object GetMinimizable(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
+
+			return that.Minimizable;
+		}
+
+		static object GetVisualState(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
+
+			return that.VisualState;
+		}
+	}
+}

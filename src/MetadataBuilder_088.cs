@@ -1,0 +1,34 @@
+using Uno.UI.DataBinding;
+using Uno.UI;
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Provider;
+using Uno.UI.Xaml.Media;
+
+namespace UnoWeather.Wasm
+{
+	/// <summary>
+	/// Builds on MetadataBuilder_047, not 029, and registers no activator, so binding cannot create
+	/// this peer.
+	/// </summary>
+	internal static class MetadataBuilder_088
+	{
+		internal static IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			var that = parent ?? new BindableType(
+				6,
+				typeof(global::Windows.UI.Xaml.Automation.Peers.MenuFlyoutPresenterAutomationPeer)
+			);
+
+			global::UnoWeather.Wasm.MetadataBuilder_047.Build(that);
+
+			return that;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using Uno.UI.DataBinding;
+using Uno.UI;
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Automation.Provider;
+using Uno.UI.Xaml.Media;
+
+namespace UnoWeather.Wasm
+{
+	/// <summary>
+	/// Builds on MetadataBuilder_043 with capacity 12 and registers no activator, so binding cannot
+	/// create this peer.
+	/// </summary>
+	internal static class MetadataBuilder_096
+	{
+		internal static IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			var that = parent ?? new BindableType(
+				12,
+				typeof(global::Windows.UI.Xaml.Automation.Peers.ProgressBarAutomationPeer)
+			);
+
+			global::UnoWeather.Wasm.MetadataBuilder_043.Build(that);
+
+			return that;
+		}
+	}
+}

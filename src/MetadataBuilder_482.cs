@@ -1,0 +1,73 @@
+using Uno;
+using Uno.UI;
+using Uno.UI.Media;
+using Uno.UI.Controls;
+using Uno.UI.DataBinding;
+using Windows.ApplicationModel;
+using Windows.Globalization;
+using Windows.Storage.Streams;
+using Windows.UI;
+using Windows.UI.Core;
+using Windows.UI.ViewManagement;
+using Windows.UI.Text;
+using Windows.UI.Popups;
+using Windows.UI.Core.AnimationMetrics;
+using Windows.UI.Input;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Documents;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Automation;
+using Windows.UI.Xaml.Automation.Peers;
+using Windows.UI.Xaml.Interop;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Media.Imaging;
+using Windows.UI.Xaml.Media.Animation;
+using View = Windows.UI.Xaml.UIElement;
+
+namespace UnoWeather.Wasm
+{
+	internal static class MetadataBuilder_482
+	{
+		internal static Uno.UI.DataBinding.IBindableType Build()
+		{
+			return MetadataBuilder_482.Build(default);
+		}
+
+		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
+		{
+			// The number passed to BindableType is not explained by the shown code; keep it as it
+			// stands when editing.
+			var g = parent ?? new Uno.UI.DataBinding.BindableType(11, typeof(global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation));
+			// Base properties come from MetadataBuilder_459, and it fills in this same object
+			// before TargetName is added.
+			global::UnoWeather.Wasm.MetadataBuilder_459.Build(g);
+
+			// A derived builder passes its own object in as parent and creates the instance
+			// itself; only the outermost call adds an activator.
+			if (parent == null) // assign activator to most specific type builder only
+			{
+				g.AddActivator(CreateInstance);
+			}
+
+			g.AddProperty("TargetName", typeof(string), GetTargetName, SetTargetName);
+			return g;
+		}
+
+		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation(); }
+
+		private static object GetTargetName(object instance, DependencyPropertyValuePrecedences? precedence)
+		{
+			return global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation.TargetNameProperty, precedence);
+		}
+
+		/// <summary>
+		/// The value is passed through without conversion and the precedence is passed through
+		/// unchanged.
+		/// </summary>
+		private static void SetTargetName(object instance, object value, DependencyPropertyValuePrecedences? precedence)
+		{
+			global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation.TargetNameProperty, value, precedence);
+		}
+	}
+}
