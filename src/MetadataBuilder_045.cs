@@ -26,55 +26,55 @@ namespace UnoWeather.Wasm
 			// Every property here is read-only: the setter is null, so a two-way binding cannot
 			// write back through this metadata.
 			bindableType.AddProperty(
-				fullName: "ExpandCollapseState",
+				name: "ExpandCollapseState",
 				type: typeof(global::Windows.UI.Xaml.Automation.ExpandCollapseState),
 				getter: GetExpandCollapseState,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "IsReadOnly",
+				name: "IsReadOnly",
 				type: typeof(bool),
 				getter: GetIsReadOnly,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "Value",
+				name: "Value",
 				type: typeof(string),
 				getter: GetValue,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "InteractionState",
+				name: "InteractionState",
 				type: typeof(global::Windows.UI.Xaml.Automation.WindowInteractionState),
 				getter: GetInteractionState,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "IsModal",
+				name: "IsModal",
 				type: typeof(bool),
 				getter: GetIsModal,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "IsTopmost",
+				name: "IsTopmost",
 				type: typeof(bool),
 				getter: GetIsTopmost,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "Maximizable",
+				name: "Maximizable",
 				type: typeof(bool),
 				getter: GetMaximizable,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "Minimizable",
+				name: "Minimizable",
 				type: typeof(bool),
 				getter: GetMinimizable,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "VisualState",
+				name: "VisualState",
 				type: typeof(global::Windows.UI.Xaml.Automation.WindowVisualState),
 				getter: GetVisualState,
 				setter: null

@@ -22,13 +22,13 @@ namespace UnoWeather.Wasm
 			// properties.
 			MetadataBuilder_051.Build(bindableType);
 			bindableType.AddProperty(
-				fullName: "IsSelected",
+				name: "IsSelected",
 				type: typeof(bool),
 				getter: GetIsSelected,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "SelectionContainer",
+				name: "SelectionContainer",
 				type: typeof(global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple),
 				getter: GetSelectionContainer,
 				setter: null

@@ -22,13 +22,13 @@ namespace UnoWeather.Wasm
 
 			MetadataBuilder_030.Build(bindableType);
 			bindableType.AddProperty(
-				fullName: "Item",
+				name: "Item",
 				type: typeof(object),
 				getter: GetItem,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "ItemsControlAutomationPeer",
+				name: "ItemsControlAutomationPeer",
 				type: typeof(global::Windows.UI.Xaml.Automation.Peers.ItemsControlAutomationPeer),
 				getter: GetItemsControlAutomationPeer,
 				setter: null

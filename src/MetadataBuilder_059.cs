@@ -22,13 +22,13 @@ namespace UnoWeather.Wasm
 
 			MetadataBuilder_046.Build(bindableType);
 			bindableType.AddProperty(
-				fullName: "DropEffect",
+				name: "DropEffect",
 				type: typeof(string),
 				getter: GetDropEffect,
 				setter: null
 			);
 			bindableType.AddProperty(
-				fullName: "DropEffects",
+				name: "DropEffects",
 				type: typeof(string[]),
 				getter: GetDropEffects,
 				setter: null

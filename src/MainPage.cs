@@ -1,0 +1,9 @@
+namespace UnoWeather
+{
+	public class MainPage : Windows.UI.Xaml.Controls.Page
+	{
+		public MainPage()
+		{
+		}
+	}
+}

@@ -1,0 +1,29 @@
+namespace UnoWeather.Wasm
+{
+	internal static class MetadataBuilder_352
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				(int)4,
+				typeof(global::Windows.UI.Xaml.Controls.Primitives.GridViewItemPresenter)
+			);
+
+			MetadataBuilder_158.Build(bindableType);
+
+			if (parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			return bindableType;
+		}
+
+		private static object CreateInstance() => new global::Windows.UI.Xaml.Controls.Primitives.GridViewItemPresenter();
+	}
+}

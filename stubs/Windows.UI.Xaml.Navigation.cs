@@ -1,0 +1,9 @@
+// Plain stand-in for the UI framework, written from the callers in src/.
+
+namespace Windows.UI.Xaml.Navigation
+{
+	public class PageStackEntry : DependencyObject
+	{
+		protected PageStackEntry() { }
+	}
+}
