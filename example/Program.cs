@@ -2,7 +2,7 @@
 // through its activator, writes the given properties through their setters and reads them back.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
+using System.ComponentModel;
 using Uno.UI.DataBinding;
 using UnoWeather.Wasm;
 
@@ -43,7 +43,18 @@ foreach (var assignment in args[1..])
 		Console.WriteLine($"{parts[0]}: read-only");
 		continue;
 	}
-	property.Setter(instance, Convert(parts.Length > 1 ? parts[1] : "", property.PropertyType), null);
+	var text = parts.Length > 1 ? parts[1] : "";
+	object value;
+	try
+	{
+		value = Convert(text, property.PropertyType);
+	}
+	catch (Exception)
+	{
+		Console.WriteLine($"{parts[0]}: cannot convert '{text}' to {property.PropertyType.Name}");
+		continue;
+	}
+	property.Setter(instance, value, null);
 }
 
 foreach (var property in found)
@@ -54,13 +65,9 @@ return 0;
 
 static object Convert(string text, Type type)
 {
-	if (type.IsEnum)
-	{
-		return Enum.Parse(type, text);
-	}
 	if (type == typeof(string) || type == typeof(object))
 	{
 		return text;
 	}
-	return System.Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+	return TypeDescriptor.GetConverter(type).ConvertFromInvariantString(text);
 }
