@@ -21,9 +21,9 @@ namespace UnoWeather.Wasm
             // Dispatcher and IsStoreInitialized are read-only here because no setter is passed.
             bindableBuilder.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
             bindableBuilder.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized);
-            // Value is registered as object, not double, so the binding system does not check the
-            // type before SetValue.
-            bindableBuilder.AddProperty("Value", typeof(object), GetValue, SetValue);
+            // Value is registered as double, so the binding system converts a value to double
+            // before SetValue.
+            bindableBuilder.AddProperty("Value", typeof(double), GetValue, SetValue);
             // The property order differs from the ColorKeyFrame list, but each name maps to the
             // matching dependency property, so lookups by name resolve the same.
             bindableBuilder.AddProperty("KeyTime", typeof(global::Windows.UI.Xaml.Media.Animation.KeyTime), GetKeyTime, SetKeyTime);

@@ -23,8 +23,8 @@ namespace UnoWeather.Wasm
 			}
 			#region Power Property
 
-			// Registered as int; the setter passes the boxed value on unchanged.
-			bt.AddProperty("Power", typeof(int), GetPower, SetPower);
+			// Registered as double; the setter passes the boxed value on unchanged.
+			bt.AddProperty("Power", typeof(double), GetPower, SetPower);
 			static object GetPower(object instance, DependencyPropertyValuePrecedences? precedence)
 			{
 				return ((__Type)instance).GetValue(__Type.PowerProperty, precedence);

@@ -41,7 +41,7 @@ namespace Windows.UI.Xaml.Media.Animation
 	public class DoubleKeyFrame : DependencyObject
 	{
 		protected DoubleKeyFrame() { }
-		public static readonly DependencyProperty ValueProperty = new(typeof(object));
+		public static readonly DependencyProperty ValueProperty = new(typeof(double));
 		public static readonly DependencyProperty KeyTimeProperty = new(typeof(KeyTime));
 	}
 	public class DoubleKeyFrameCollection : DependencyObjectCollectionBase
@@ -193,7 +193,7 @@ namespace Windows.UI.Xaml.Media.Animation
 	}
 	public class PowerEase : EasingFunctionBase
 	{
-		public static readonly DependencyProperty PowerProperty = new(typeof(int));
+		public static readonly DependencyProperty PowerProperty = new(typeof(double));
 	}
 	public class QuadraticEase : EasingFunctionBase { }
 	public class QuarticEase : EasingFunctionBase { }

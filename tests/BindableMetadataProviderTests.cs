@@ -84,6 +84,8 @@ public class BindableMetadataProviderTests
 
 		var hyperlink = _provider.GetBindableTypeByFullName("Windows.UI.Xaml.Documents.Hyperlink");
 		Assert.Equal(typeof(Uri), hyperlink.GetProperty("NavigateUri").PropertyType);
+		Assert.Equal(typeof(double), _provider.GetBindableTypeByType(typeof(EasingDoubleKeyFrame)).GetProperty("Value").PropertyType);
+		Assert.Equal(typeof(double), _provider.GetBindableTypeByType(typeof(PowerEase)).GetProperty("Power").PropertyType);
 		Assert.NotNull(hyperlink.GetProperty("DataContext"));
 	}
 }
