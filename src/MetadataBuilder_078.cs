@@ -37,7 +37,7 @@ namespace UnoWeather.Wasm
 			// builder reusing it never gets a factory that creates this base type.
 			if(parent == null)
 			{
-				that.AddActivator(() => CreateInstance());
+				that.AddActivator(CreateInstance);
 			}
 
 			// Every property here passes null as the setter, so binding can read these values but

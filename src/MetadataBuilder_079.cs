@@ -32,7 +32,7 @@ namespace UnoWeather.Wasm
 			// inherits a factory for this type.
 			if(parent == null)
 			{
-				that.AddActivator(() => CreateInstance());
+				that.AddActivator(CreateInstance);
 			}
 
 			that.AddProperty(

@@ -30,7 +30,7 @@ namespace UnoWeather.Wasm
 			// The activator is skipped when a derived builder supplies the parent.
 			if(parent == null)
 			{
-				that.AddActivator(() => CreateInstance());
+				that.AddActivator(CreateInstance);
 			}
 
 			return that;

@@ -34,7 +34,7 @@ namespace UnoWeather.Wasm
 			// never receives a factory that makes a MapControlAutomationPeer.
 			if(parent == null)
 			{
-				that.AddActivator(() => CreateInstance());
+				that.AddActivator(CreateInstance);
 			}
 
 			// All thirteen properties are registered with a null setter; binding can only read

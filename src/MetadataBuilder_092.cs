@@ -31,7 +31,7 @@ namespace UnoWeather.Wasm
 			// creates the wrong type.
 			if(parent == null)
 			{
-				that.AddActivator(() => CreateInstance());
+				that.AddActivator(CreateInstance);
 			}
 
 			return that;

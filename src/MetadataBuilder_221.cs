@@ -23,11 +23,11 @@ namespace UnoWeather.Wasm
 
 			if (parent == null)
 			{
-				result.AddActivator(@newInstance: new global::Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				result.AddActivator(newInstance: CreateInstance);
 			}
 
-			result.AddProperty(@name: "Items", @type: typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.MenuFlyoutItemBase>), @getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetItems), @setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetItems));
-			result.AddProperty(@name: "MenuFlyoutPresenterStyle", @type: typeof(global::Windows.UI.Xaml.Style), @getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetMenuFlyoutPresenterStyle), @setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetMenuFlyoutPresenterStyle));
+			result.AddProperty(name: "Items", type: typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.MenuFlyoutItemBase>), getter: GetItems, setter: SetItems);
+			result.AddProperty(name: "MenuFlyoutPresenterStyle", type: typeof(global::Windows.UI.Xaml.Style), getter: GetMenuFlyoutPresenterStyle, setter: SetMenuFlyoutPresenterStyle);
 
 			return result;
 

@@ -24,15 +24,15 @@ namespace UnoWeather.Wasm
 
 			if (parent == null)
 			{
-				result.AddActivator(@newInstance: new global::Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				result.AddActivator(newInstance: CreateInstance);
 			}
 
-			result.AddProperty(@name: "TemplateSettings", @type: typeof(global::Windows.UI.Xaml.Controls.Primitives.MenuFlyoutItemTemplateSettings), @getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetTemplateSettings), @setter: null);
-			result.AddProperty(@name: "Icon", @type: typeof(global::Windows.UI.Xaml.Controls.IconElement), @getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIcon), @setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetIcon));
-			result.AddProperty(@name: "KeyboardAcceleratorTextOverride", @type: typeof(global::System.String), @getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetKeyboardAcceleratorTextOverride), @setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetKeyboardAcceleratorTextOverride));
-			result.AddProperty(@name: "CommandParameter", @type: typeof(object), @getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetCommandParameter), @setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetCommandParameter));
-			result.AddProperty(@name: "Command", @type: typeof(global::System.Windows.Input.ICommand), @getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetCommand), @setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetCommand));
-			result.AddProperty(@name: "Text", @type: typeof(global::System.String), @getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetText), @setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetText));
+			result.AddProperty(name: "TemplateSettings", type: typeof(global::Windows.UI.Xaml.Controls.Primitives.MenuFlyoutItemTemplateSettings), getter: GetTemplateSettings, setter: null);
+			result.AddProperty(name: "Icon", type: typeof(global::Windows.UI.Xaml.Controls.IconElement), getter: GetIcon, setter: SetIcon);
+			result.AddProperty(name: "KeyboardAcceleratorTextOverride", type: typeof(global::System.String), getter: GetKeyboardAcceleratorTextOverride, setter: SetKeyboardAcceleratorTextOverride);
+			result.AddProperty(name: "CommandParameter", type: typeof(object), getter: GetCommandParameter, setter: SetCommandParameter);
+			result.AddProperty(name: "Command", type: typeof(global::System.Windows.Input.ICommand), getter: GetCommand, setter: SetCommand);
+			result.AddProperty(name: "Text", type: typeof(global::System.String), getter: GetText, setter: SetText);
 
 			return result;
 

@@ -22,7 +22,7 @@ namespace UnoWeather.Wasm
 
 			if (parent == null)
 			{
-				result.AddActivator(@newInstance: new global::Uno.UI.DataBinding.ActivatorDelegate(CreateInstance));
+				result.AddActivator(newInstance: CreateInstance);
 			}
 
 

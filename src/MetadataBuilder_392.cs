@@ -21,33 +21,33 @@ namespace UnoWeather.Wasm
 			// must not be attached to it.
 			if (parent == null)
 			{
-				bindableType.AddActivator((Uno.UI.DataBinding.ActivatorDelegate)CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 			
 			// Each property is registered with a getter and a setter. The engine looks these up by
 			// the name string, so a name must match the real member exactly or bindings to it will
 			// fail.
-			bindableType.AddProperty("UnderlineStyle", typeof(Windows.UI.Xaml.Documents.UnderlineStyle), (Uno.UI.DataBinding.PropertyGetterHandler)GetUnderlineStyle, (Uno.UI.DataBinding.PropertySetterHandler)SetUnderlineStyle);
-			bindableType.AddProperty("NavigationTarget", typeof(Windows.UI.Xaml.Documents.NavigationTarget), (Uno.UI.DataBinding.PropertyGetterHandler)GetNavigationTarget, (Uno.UI.DataBinding.PropertySetterHandler)SetNavigationTarget);
-			bindableType.AddProperty("ElementSoundMode", typeof(Windows.UI.Xaml.ElementSoundMode), (Uno.UI.DataBinding.PropertyGetterHandler)GetElementSoundMode, (Uno.UI.DataBinding.PropertySetterHandler)SetElementSoundMode);
+			bindableType.AddProperty("UnderlineStyle", typeof(Windows.UI.Xaml.Documents.UnderlineStyle), GetUnderlineStyle, SetUnderlineStyle);
+			bindableType.AddProperty("NavigationTarget", typeof(Windows.UI.Xaml.Documents.NavigationTarget), GetNavigationTarget, SetNavigationTarget);
+			bindableType.AddProperty("ElementSoundMode", typeof(Windows.UI.Xaml.ElementSoundMode), GetElementSoundMode, SetElementSoundMode);
 			// The XYFocus properties are typed as DependencyObject, so a binding may assign any
 			// dependency object, not just a control.
-			bindableType.AddProperty("XYFocusDown", typeof(Windows.UI.Xaml.DependencyObject), (Uno.UI.DataBinding.PropertyGetterHandler)GetXYFocusDown, (Uno.UI.DataBinding.PropertySetterHandler)SetXYFocusDown);
-			bindableType.AddProperty("XYFocusLeft", typeof(Windows.UI.Xaml.DependencyObject), (Uno.UI.DataBinding.PropertyGetterHandler)GetXYFocusLeft, (Uno.UI.DataBinding.PropertySetterHandler)SetXYFocusLeft);
-			bindableType.AddProperty("XYFocusRight", typeof(Windows.UI.Xaml.DependencyObject), (Uno.UI.DataBinding.PropertyGetterHandler)GetXYFocusRight, (Uno.UI.DataBinding.PropertySetterHandler)SetXYFocusRight);
-			bindableType.AddProperty("XYFocusUp", typeof(Windows.UI.Xaml.DependencyObject), (Uno.UI.DataBinding.PropertyGetterHandler)GetXYFocusUp, (Uno.UI.DataBinding.PropertySetterHandler)SetXYFocusUp);
+			bindableType.AddProperty("XYFocusDown", typeof(Windows.UI.Xaml.DependencyObject), GetXYFocusDown, SetXYFocusDown);
+			bindableType.AddProperty("XYFocusLeft", typeof(Windows.UI.Xaml.DependencyObject), GetXYFocusLeft, SetXYFocusLeft);
+			bindableType.AddProperty("XYFocusRight", typeof(Windows.UI.Xaml.DependencyObject), GetXYFocusRight, SetXYFocusRight);
+			bindableType.AddProperty("XYFocusUp", typeof(Windows.UI.Xaml.DependencyObject), GetXYFocusUp, SetXYFocusUp);
 			// FocusState is registered with a setter as well as a getter, so bindings can write it
 			// through the dependency property.
-			bindableType.AddProperty("FocusState", typeof(Windows.UI.Xaml.FocusState), (Uno.UI.DataBinding.PropertyGetterHandler)GetFocusState, (Uno.UI.DataBinding.PropertySetterHandler)SetFocusState);
-			bindableType.AddProperty("XYFocusDownNavigationStrategy", typeof(Windows.UI.Xaml.Input.XYFocusNavigationStrategy), (Uno.UI.DataBinding.PropertyGetterHandler)GetXYFocusDownNavigationStrategy, (Uno.UI.DataBinding.PropertySetterHandler)SetXYFocusDownNavigationStrategy);
-			bindableType.AddProperty("XYFocusLeftNavigationStrategy", typeof(Windows.UI.Xaml.Input.XYFocusNavigationStrategy), (Uno.UI.DataBinding.PropertyGetterHandler)GetXYFocusLeftNavigationStrategy, (Uno.UI.DataBinding.PropertySetterHandler)SetXYFocusLeftNavigationStrategy);
-			bindableType.AddProperty("XYFocusRightNavigationStrategy", typeof(Windows.UI.Xaml.Input.XYFocusNavigationStrategy), (Uno.UI.DataBinding.PropertyGetterHandler)GetXYFocusRightNavigationStrategy, (Uno.UI.DataBinding.PropertySetterHandler)SetXYFocusRightNavigationStrategy);
-			bindableType.AddProperty("XYFocusUpNavigationStrategy", typeof(Windows.UI.Xaml.Input.XYFocusNavigationStrategy), (Uno.UI.DataBinding.PropertyGetterHandler)GetXYFocusUpNavigationStrategy, (Uno.UI.DataBinding.PropertySetterHandler)SetXYFocusUpNavigationStrategy);
-			bindableType.AddProperty("IsTabStop", typeof(bool), (Uno.UI.DataBinding.PropertyGetterHandler)GetIsTabStop, (Uno.UI.DataBinding.PropertySetterHandler)SetIsTabStop);
-			bindableType.AddProperty("TabIndex", typeof(int), (Uno.UI.DataBinding.PropertyGetterHandler)GetTabIndex, (Uno.UI.DataBinding.PropertySetterHandler)SetTabIndex);
+			bindableType.AddProperty("FocusState", typeof(Windows.UI.Xaml.FocusState), GetFocusState, SetFocusState);
+			bindableType.AddProperty("XYFocusDownNavigationStrategy", typeof(Windows.UI.Xaml.Input.XYFocusNavigationStrategy), GetXYFocusDownNavigationStrategy, SetXYFocusDownNavigationStrategy);
+			bindableType.AddProperty("XYFocusLeftNavigationStrategy", typeof(Windows.UI.Xaml.Input.XYFocusNavigationStrategy), GetXYFocusLeftNavigationStrategy, SetXYFocusLeftNavigationStrategy);
+			bindableType.AddProperty("XYFocusRightNavigationStrategy", typeof(Windows.UI.Xaml.Input.XYFocusNavigationStrategy), GetXYFocusRightNavigationStrategy, SetXYFocusRightNavigationStrategy);
+			bindableType.AddProperty("XYFocusUpNavigationStrategy", typeof(Windows.UI.Xaml.Input.XYFocusNavigationStrategy), GetXYFocusUpNavigationStrategy, SetXYFocusUpNavigationStrategy);
+			bindableType.AddProperty("IsTabStop", typeof(bool), GetIsTabStop, SetIsTabStop);
+			bindableType.AddProperty("TabIndex", typeof(int), GetTabIndex, SetTabIndex);
 			// NavigateUri is typed as System.Uri. A binding that supplies a string must convert it
 			// before it reaches this setter.
-			bindableType.AddProperty("NavigateUri", typeof(System.Uri), (Uno.UI.DataBinding.PropertyGetterHandler)GetNavigateUri, (Uno.UI.DataBinding.PropertySetterHandler)SetNavigateUri);
+			bindableType.AddProperty("NavigateUri", typeof(System.Uri), GetNavigateUri, SetNavigateUri);
 
 			return bindableType;
 		}

@@ -16,13 +16,13 @@ namespace UnoWeather.Wasm
 			
 			if (parent == null)
 			{
-				bindableType.AddActivator((Uno.UI.DataBinding.ActivatorDelegate)CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 			
 			// Child uses CLR accessors, so precedence does not apply. The setter casts without a
 			// null check: null is passed through, and a value that is not a UIElement throws
 			// InvalidCastException.
-			bindableType.AddProperty("Child", typeof(Windows.UI.Xaml.UIElement), (Uno.UI.DataBinding.PropertyGetterHandler)GetChild, (Uno.UI.DataBinding.PropertySetterHandler)SetChild);
+			bindableType.AddProperty("Child", typeof(Windows.UI.Xaml.UIElement), GetChild, SetChild);
 
 			return bindableType;
 		}

@@ -16,15 +16,15 @@ namespace UnoWeather.Wasm
 			
 			if (parent == null)
 			{
-				bindableType.AddActivator((Uno.UI.DataBinding.ActivatorDelegate)CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 			
 			// Inlines is registered as read-only, with a null setter. Bindings can read the
 			// collection and modify its contents, but cannot replace it.
-			bindableType.AddProperty("Inlines", typeof(Windows.UI.Xaml.Documents.InlineCollection), (Uno.UI.DataBinding.PropertyGetterHandler)GetInlines, null);
+			bindableType.AddProperty("Inlines", typeof(Windows.UI.Xaml.Documents.InlineCollection), GetInlines, null);
 			// TextIndent is a double that is stored through its dependency property and honors the
 			// precedence passed in.
-			bindableType.AddProperty("TextIndent", typeof(double), (Uno.UI.DataBinding.PropertyGetterHandler)GetTextIndent, (Uno.UI.DataBinding.PropertySetterHandler)SetTextIndent);
+			bindableType.AddProperty("TextIndent", typeof(double), GetTextIndent, SetTextIndent);
 
 			return bindableType;
 		}

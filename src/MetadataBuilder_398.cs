@@ -14,13 +14,13 @@ namespace UnoWeather.Wasm
 			
 			if (parent == null)
 			{
-				bindableType.AddActivator((Uno.UI.DataBinding.ActivatorDelegate)CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 			
 			// Text is stored through Run.TextProperty rather than the CLR property, so a set at
 			// one precedence can be overridden by another.
-			bindableType.AddProperty("Text", typeof(string), (Uno.UI.DataBinding.PropertyGetterHandler)GetText, (Uno.UI.DataBinding.PropertySetterHandler)SetText);
-			bindableType.AddProperty("FlowDirection", typeof(Windows.UI.Xaml.FlowDirection), (Uno.UI.DataBinding.PropertyGetterHandler)GetFlowDirection, (Uno.UI.DataBinding.PropertySetterHandler)SetFlowDirection);
+			bindableType.AddProperty("Text", typeof(string), GetText, SetText);
+			bindableType.AddProperty("FlowDirection", typeof(Windows.UI.Xaml.FlowDirection), GetFlowDirection, SetFlowDirection);
 
 			return bindableType;
 		}

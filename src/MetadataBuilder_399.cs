@@ -14,17 +14,17 @@ namespace UnoWeather.Wasm
 			
 			if (parent == null)
 			{
-				bindableType.AddActivator((Uno.UI.DataBinding.ActivatorDelegate)CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 			
 			// Dispatcher and IsStoreInitialized have null setters and are read-only to bindings.
 			// They are read from CLR properties, so precedence is ignored.
-			bindableType.AddProperty("Dispatcher", typeof(Windows.UI.Core.CoreDispatcher), (Uno.UI.DataBinding.PropertyGetterHandler)GetDispatcher, null);
-			bindableType.AddProperty("IsStoreInitialized", typeof(bool), (Uno.UI.DataBinding.PropertyGetterHandler)GetIsStoreInitialized, null);
+			bindableType.AddProperty("Dispatcher", typeof(Windows.UI.Core.CoreDispatcher), GetDispatcher, null);
+			bindableType.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized, null);
 			// DataContext and TemplatedParent are writable and go through their dependency
 			// properties with the given precedence.
-			bindableType.AddProperty("DataContext", typeof(object), (Uno.UI.DataBinding.PropertyGetterHandler)GetDataContext, (Uno.UI.DataBinding.PropertySetterHandler)SetDataContext);
-			bindableType.AddProperty("TemplatedParent", typeof(Windows.UI.Xaml.DependencyObject), (Uno.UI.DataBinding.PropertyGetterHandler)GetTemplatedParent, (Uno.UI.DataBinding.PropertySetterHandler)SetTemplatedParent);
+			bindableType.AddProperty("DataContext", typeof(object), GetDataContext, SetDataContext);
+			bindableType.AddProperty("TemplatedParent", typeof(Windows.UI.Xaml.DependencyObject), GetTemplatedParent, SetTemplatedParent);
 
 			return bindableType;
 		}
