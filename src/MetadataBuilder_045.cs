@@ -89,16 +89,12 @@ namespace UnoWeather.Wasm
 		/// </summary>
 		static object GetExpandCollapseState(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
-
-			return that.ExpandCollapseState;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance).ExpandCollapseState;
 		}
 
 		static object GetIsReadOnly(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
-
-			return that.IsReadOnly;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance).IsReadOnly;
 		}
 
 		/// <summary>
@@ -106,51 +102,37 @@ namespace UnoWeather.Wasm
 		/// </summary>
 		static object GetValue(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
-
-			return that.Value;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance).Value;
 		}
 
 		static object GetInteractionState(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
-
-			return that.InteractionState;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance).InteractionState;
 		}
 
 		static object GetIsModal(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
-
-			return that.IsModal;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance).IsModal;
 		}
 
 		static object GetIsTopmost(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
-
-			return that.IsTopmost;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance).IsTopmost;
 		}
 
 		static object GetMaximizable(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
-
-			return that.Maximizable;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance).Maximizable;
 		}
 
 		static object GetMinimizable(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
-
-			return that.Minimizable;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance).Minimizable;
 		}
 
 		static object GetVisualState(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance;
-
-			return that.VisualState;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ComboBoxAutomationPeer)instance).VisualState;
 		}
 	}
 }

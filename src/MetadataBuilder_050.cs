@@ -42,16 +42,12 @@ namespace UnoWeather.Wasm
 		/// </summary>
 		static object GetIsSelected(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.SelectorItemAutomationPeer)instance;
-
-			return that.IsSelected;
+			return ((global::Windows.UI.Xaml.Automation.Peers.SelectorItemAutomationPeer)instance).IsSelected;
 		}
 
 		static object GetSelectionContainer(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.SelectorItemAutomationPeer)instance;
-
-			return that.SelectionContainer;
+			return ((global::Windows.UI.Xaml.Automation.Peers.SelectorItemAutomationPeer)instance).SelectionContainer;
 		}
 	}
 }

@@ -42,9 +42,7 @@ namespace UnoWeather.Wasm
 		/// </summary>
 		static object GetItem(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ItemAutomationPeer)instance;
-
-			return that.Item;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ItemAutomationPeer)instance).Item;
 		}
 
 		/// <summary>
@@ -52,9 +50,7 @@ namespace UnoWeather.Wasm
 		/// </summary>
 		static object GetItemsControlAutomationPeer(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ItemAutomationPeer)instance;
-
-			return that.ItemsControlAutomationPeer;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ItemAutomationPeer)instance).ItemsControlAutomationPeer;
 		}
 	}
 }

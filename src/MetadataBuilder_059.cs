@@ -42,9 +42,7 @@ namespace UnoWeather.Wasm
 		/// </summary>
 		static object GetDropEffect(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeer)instance;
-
-			return that.DropEffect;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeer)instance).DropEffect;
 		}
 
 		/// <summary>
@@ -53,9 +51,7 @@ namespace UnoWeather.Wasm
 		/// </summary>
 		static object GetDropEffects(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			var that = (global::Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeer)instance;
-
-			return that.DropEffects;
+			return ((global::Windows.UI.Xaml.Automation.Peers.ListViewBaseAutomationPeer)instance).DropEffects;
 		}
 	}
 }
