@@ -652,9 +652,9 @@ namespace UnoWeather.Wasm
 			// The Hashtable indexer returns null for a missing key, and the type pattern fails on
 			// null, so an unknown name falls through to the null return. A null fullName makes the
 			// indexer throw ArgumentNullException instead.
-			if(_bindableTypeCacheByFullName[fullName] is TypeBuilderDelegate built)
+			if(_bindableTypeCacheByFullName[fullName] is TypeBuilderDelegate builder)
 			{
-				return built();
+				return builder();
 			}
 
 			return null;
@@ -669,9 +669,9 @@ namespace UnoWeather.Wasm
 			// Type.FullName is null for some types, such as generic type parameters. For those
 			// types, the Hashtable indexer throws ArgumentNullException rather than returning
 			// null.
-			if(_bindableTypeCacheByFullName[type.FullName] is TypeBuilderDelegate built)
+			if(_bindableTypeCacheByFullName[type.FullName] is TypeBuilderDelegate builder)
 			{
-				return built();
+				return builder();
 			}
 
 			return null;
