@@ -25,79 +25,79 @@ namespace UnoWeather.Wasm
 		{
 			// With no parent, a new BindableType is created with capacity 15; when a derived
 			// builder passes its own instance in, these members are added to that one instead.
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				15,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.LoopingSelectorAutomationPeer)
 			);
 
 			// The base members are added first, so the properties below are registered after them
 			// on the same instance.
-			global::UnoWeather.Wasm.MetadataBuilder_029.Build(that);
+			global::UnoWeather.Wasm.MetadataBuilder_029.Build(bindableType);
 			// The activator is added only when this type owns the BindableType, so a derived
 			// builder reusing it never gets a factory that creates this base type.
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 			// Every property here passes null as the setter, so binding can read these values but
 			// never write them.
-			that.AddProperty(
+			bindableType.AddProperty(
 				"ExpandCollapseState",
 				typeof(global::Windows.UI.Xaml.Automation.ExpandCollapseState),
 				GetExpandCollapseState,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"HorizontalScrollPercent",
 				typeof(global::System.Double),
 				GetHorizontalScrollPercent,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"HorizontalViewSize",
 				typeof(global::System.Double),
 				GetHorizontalViewSize,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"HorizontallyScrollable",
 				typeof(global::System.Boolean),
 				GetHorizontallyScrollable,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"VerticalScrollPercent",
 				typeof(global::System.Double),
 				GetVerticalScrollPercent,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"VerticalViewSize",
 				typeof(global::System.Double),
 				GetVerticalViewSize,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"VerticallyScrollable",
 				typeof(global::System.Boolean),
 				GetVerticallyScrollable,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"CanSelectMultiple",
 				typeof(global::System.Boolean),
 				GetCanSelectMultiple,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"IsSelectionRequired",
 				typeof(global::System.Boolean),
 				GetIsSelectionRequired,
 				null
 			);
 
-			return that;
+			return bindableType;
 		}
 
 		private static object CreateInstance()

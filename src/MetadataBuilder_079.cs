@@ -22,20 +22,20 @@ namespace UnoWeather.Wasm
 
 		internal static IBindableType Build(BindableType parent)
 		{
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				8,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.LoopingSelectorItemAutomationPeer)
 			);
 
-			global::UnoWeather.Wasm.MetadataBuilder_029.Build(that);
+			global::UnoWeather.Wasm.MetadataBuilder_029.Build(bindableType);
 			// The activator is added only when no parent was given, so a derived type never
 			// inherits a factory for this type.
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			that.AddProperty(
+			bindableType.AddProperty(
 				"IsSelected",
 				typeof(global::System.Boolean),
 				GetIsSelected,
@@ -43,14 +43,14 @@ namespace UnoWeather.Wasm
 			);
 			// Declared as IRawElementProviderSimple, so bindings see the interface type rather
 			// than the concrete container.
-			that.AddProperty(
+			bindableType.AddProperty(
 				"SelectionContainer",
 				typeof(global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple),
 				GetSelectionContainer,
 				null
 			);
 
-			return that;
+			return bindableType;
 		}
 
 		private static object CreateInstance()

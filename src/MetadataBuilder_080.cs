@@ -21,19 +21,19 @@ namespace UnoWeather.Wasm
 
 		internal static IBindableType Build(BindableType parent)
 		{
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				5,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.LoopingSelectorItemDataAutomationPeer)
 			);
 
-			global::UnoWeather.Wasm.MetadataBuilder_030.Build(that);
+			global::UnoWeather.Wasm.MetadataBuilder_030.Build(bindableType);
 			// The activator is skipped when a derived builder supplies the parent.
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			return that;
+			return bindableType;
 		}
 
 		private static object CreateInstance()

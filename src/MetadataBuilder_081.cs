@@ -24,76 +24,76 @@ namespace UnoWeather.Wasm
 		{
 			// Capacity 19 when created here; a parent passed in is filled instead and keeps its
 			// own size.
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				19,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.MapControlAutomationPeer)
 			);
 
-			global::UnoWeather.Wasm.MetadataBuilder_029.Build(that);
+			global::UnoWeather.Wasm.MetadataBuilder_029.Build(bindableType);
 			// The activator is added only when this builder created the type, so a derived type
 			// never receives a factory that makes a MapControlAutomationPeer.
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 			// All thirteen properties are registered with a null setter; binding can only read
 			// them.
-			that.AddProperty(
+			bindableType.AddProperty(
 				"HorizontalScrollPercent",
 				typeof(global::System.Double),
 				GetHorizontalScrollPercent,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"HorizontalViewSize",
 				typeof(global::System.Double),
 				GetHorizontalViewSize,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"HorizontallyScrollable",
 				typeof(global::System.Boolean),
 				GetHorizontallyScrollable,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"VerticalScrollPercent",
 				typeof(global::System.Double),
 				GetVerticalScrollPercent,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"VerticalViewSize",
 				typeof(global::System.Double),
 				GetVerticalViewSize,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"VerticallyScrollable",
 				typeof(global::System.Boolean),
 				GetVerticallyScrollable,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"CanMove",
 				typeof(global::System.Boolean),
 				GetCanMove,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"CanResize",
 				typeof(global::System.Boolean),
 				GetCanResize,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"CanRotate",
 				typeof(global::System.Boolean),
 				GetCanRotate,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"CanZoom",
 				typeof(global::System.Boolean),
 				GetCanZoom,
@@ -101,26 +101,26 @@ namespace UnoWeather.Wasm
 			);
 			// MaxZoom, MinZoom and ZoomLevel are read independently; nothing here keeps ZoomLevel
 			// inside the other two.
-			that.AddProperty(
+			bindableType.AddProperty(
 				"MaxZoom",
 				typeof(global::System.Double),
 				GetMaxZoom,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"MinZoom",
 				typeof(global::System.Double),
 				GetMinZoom,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"ZoomLevel",
 				typeof(global::System.Double),
 				GetZoomLevel,
 				null
 			);
 
-			return that;
+			return bindableType;
 		}
 
 		private static object CreateInstance()

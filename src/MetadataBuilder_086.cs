@@ -21,22 +21,22 @@ namespace UnoWeather.Wasm
 
 		internal static IBindableType Build(BindableType parent)
 		{
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				7,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.MenuBarItemAutomationPeer)
 			);
 
-			global::UnoWeather.Wasm.MetadataBuilder_029.Build(that);
+			global::UnoWeather.Wasm.MetadataBuilder_029.Build(bindableType);
 			// Registered with a null setter, so binding reads the state but cannot expand or
 			// collapse the item. No activator is registered for this type.
-			that.AddProperty(
+			bindableType.AddProperty(
 				"ExpandCollapseState",
 				typeof(global::Windows.UI.Xaml.Automation.ExpandCollapseState),
 				GetExpandCollapseState,
 				null
 			);
 
-			return that;
+			return bindableType;
 		}
 
 		private static object GetExpandCollapseState(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)

@@ -21,20 +21,20 @@ namespace UnoWeather.Wasm
 
 		internal static IBindableType Build(BindableType parent)
 		{
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				6,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.PickerFlyoutPresenterAutomationPeer)
 			);
 
-			global::UnoWeather.Wasm.MetadataBuilder_029.Build(that);
+			global::UnoWeather.Wasm.MetadataBuilder_029.Build(bindableType);
 			// The activator is skipped when a derived builder supplies the parent, so it never
 			// creates the wrong type.
 			if(parent == null)
 			{
-				that.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			return that;
+			return bindableType;
 		}
 
 		private static object CreateInstance()

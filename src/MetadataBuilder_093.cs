@@ -23,66 +23,66 @@ namespace UnoWeather.Wasm
 		internal static IBindableType Build(BindableType parent)
 		{
 			// Capacity 14 when created here; a parent passed in is filled instead.
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				14,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.PivotAutomationPeer)
 			);
 
 			// No activator is registered, so binding cannot create this peer through this
 			// metadata.
-			global::UnoWeather.Wasm.MetadataBuilder_047.Build(that);
+			global::UnoWeather.Wasm.MetadataBuilder_047.Build(bindableType);
 			// Each property is registered with a null setter, so binding reads scroll and
 			// selection state but never changes them.
-			that.AddProperty(
+			bindableType.AddProperty(
 				"HorizontalScrollPercent",
 				typeof(global::System.Double),
 				GetHorizontalScrollPercent,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"HorizontalViewSize",
 				typeof(global::System.Double),
 				GetHorizontalViewSize,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"HorizontallyScrollable",
 				typeof(global::System.Boolean),
 				GetHorizontallyScrollable,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"VerticalScrollPercent",
 				typeof(global::System.Double),
 				GetVerticalScrollPercent,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"VerticalViewSize",
 				typeof(global::System.Double),
 				GetVerticalViewSize,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"VerticallyScrollable",
 				typeof(global::System.Boolean),
 				GetVerticallyScrollable,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"CanSelectMultiple",
 				typeof(global::System.Boolean),
 				GetCanSelectMultiple,
 				null
 			);
-			that.AddProperty(
+			bindableType.AddProperty(
 				"IsSelectionRequired",
 				typeof(global::System.Boolean),
 				GetIsSelectionRequired,
 				null
 			);
 
-			return that;
+			return bindableType;
 		}
 
 		/// <summary>

@@ -21,14 +21,14 @@ namespace UnoWeather.Wasm
 
 		internal static IBindableType Build(BindableType parent)
 		{
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				6,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.PivotItemAutomationPeer)
 			);
 
-			global::UnoWeather.Wasm.MetadataBuilder_029.Build(that);
+			global::UnoWeather.Wasm.MetadataBuilder_029.Build(bindableType);
 
-			return that;
+			return bindableType;
 		}
 	}
 }

@@ -22,13 +22,13 @@ namespace UnoWeather.Wasm
 
 		internal static IBindableType Build(BindableType parent)
 		{
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				9,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.PivotItemDataAutomationPeer)
 			);
 
-			global::UnoWeather.Wasm.MetadataBuilder_051.Build(that);
-			that.AddProperty(
+			global::UnoWeather.Wasm.MetadataBuilder_051.Build(bindableType);
+			bindableType.AddProperty(
 				"IsSelected",
 				typeof(global::System.Boolean),
 				GetIsSelected,
@@ -36,14 +36,14 @@ namespace UnoWeather.Wasm
 			);
 			// Declared as IRawElementProviderSimple, so bindings see the interface type rather
 			// than the concrete container.
-			that.AddProperty(
+			bindableType.AddProperty(
 				"SelectionContainer",
 				typeof(global::Windows.UI.Xaml.Automation.Provider.IRawElementProviderSimple),
 				GetSelectionContainer,
 				null
 			);
 
-			return that;
+			return bindableType;
 		}
 
 		private static object GetIsSelected(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)

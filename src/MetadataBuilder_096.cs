@@ -21,14 +21,14 @@ namespace UnoWeather.Wasm
 
 		internal static IBindableType Build(BindableType parent)
 		{
-			var that = parent ?? new BindableType(
+			var bindableType = parent ?? new BindableType(
 				12,
 				typeof(global::Windows.UI.Xaml.Automation.Peers.ProgressBarAutomationPeer)
 			);
 
-			global::UnoWeather.Wasm.MetadataBuilder_043.Build(that);
+			global::UnoWeather.Wasm.MetadataBuilder_043.Build(bindableType);
 
-			return that;
+			return bindableType;
 		}
 	}
 }

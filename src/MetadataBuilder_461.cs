@@ -20,29 +20,29 @@ namespace UnoWeather.Wasm
 		{
 			// The first constructor argument is passed through unchanged; its meaning is not shown
 			// here.
-			var bindableBuilder = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.ColorKeyFrame));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.ColorKeyFrame));
 			// Only the type being built directly gets an activator; a derived type registers its
 			// own, so creating it never yields a ColorKeyFrame.
 			if(parent == null)
 			{
-				bindableBuilder.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 
             
             // Dispatcher and IsStoreInitialized are registered with a getter only, so bindings can
             // read them but not write them.
-            bindableBuilder.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
-            bindableBuilder.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized);
+            bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
+            bindableType.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized);
             // The setters pass the precedence through, so a write lands in the requested value
             // layer and does not overwrite the others.
-            bindableBuilder.AddProperty("DataContext", typeof(object), GetDataContext, SetDataContext);
-            bindableBuilder.AddProperty("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject), GetTemplatedParent, SetTemplatedParent);
-            bindableBuilder.AddProperty("KeyTime", typeof(global::Windows.UI.Xaml.Media.Animation.KeyTime), GetKeyTime, SetKeyTime);
+            bindableType.AddProperty("DataContext", typeof(object), GetDataContext, SetDataContext);
+            bindableType.AddProperty("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject), GetTemplatedParent, SetTemplatedParent);
+            bindableType.AddProperty("KeyTime", typeof(global::Windows.UI.Xaml.Media.Animation.KeyTime), GetKeyTime, SetKeyTime);
             // Value is registered as object, so the binding system does no type check; SetValue on
             // the dependency property receives whatever the binding supplies.
-            bindableBuilder.AddProperty("Value", typeof(object), GetValue, SetValue);
-            return bindableBuilder;
+            bindableType.AddProperty("Value", typeof(object), GetValue, SetValue);
+            return bindableType;
 		}
 
 		/// <summary>

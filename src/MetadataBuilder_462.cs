@@ -14,23 +14,23 @@ namespace UnoWeather.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableBuilder = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.Media.Animation.CommonNavigationTransitionInfo));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.Media.Animation.CommonNavigationTransitionInfo));
 			// The base properties must be added to the same builder first, or bindings to
 			// DataContext and the other base properties would not resolve on this type.
-			MetadataBuilder_463.Build(bindableBuilder);
+			MetadataBuilder_463.Build(bindableType);
 			// The activator is added only at the top of the chain, so a type that derives from
 			// this one keeps its own constructor.
 			if(parent == null)
 			{
-				bindableBuilder.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 
             // Both flags are registered as bool and are readable and writable through the
             // dependency property with the given precedence.
-            bindableBuilder.AddProperty("IsStaggeringEnabled", typeof(bool), GetIsStaggeringEnabled, SetIsStaggeringEnabled);
-            bindableBuilder.AddProperty("IsStaggerElement", typeof(bool), GetIsStaggerElement, SetIsStaggerElement);
-            return bindableBuilder;
+            bindableType.AddProperty("IsStaggeringEnabled", typeof(bool), GetIsStaggeringEnabled, SetIsStaggeringEnabled);
+            bindableType.AddProperty("IsStaggerElement", typeof(bool), GetIsStaggerElement, SetIsStaggerElement);
+            return bindableType;
 		}
 
 		private static object CreateInstance()

@@ -20,17 +20,17 @@ namespace UnoWeather.Wasm
 		{
 			// When parent is given, it is returned with these four properties added, and the
 			// derived builder then appends its own.
-			var bindableBuilder = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.Media.Animation.NavigationTransitionInfo));
 
             
             // These properties have only a getter, so a binding cannot write them.
-            bindableBuilder.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
-            bindableBuilder.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized);
+            bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
+            bindableType.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized);
             // DataContext and TemplatedParent pass the precedence through to the dependency
             // property, so each read or write targets one value layer.
-            bindableBuilder.AddProperty("DataContext", typeof(object), GetDataContext, SetDataContext);
-            bindableBuilder.AddProperty("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject), GetTemplatedParent, SetTemplatedParent);
-            return bindableBuilder;
+            bindableType.AddProperty("DataContext", typeof(object), GetDataContext, SetDataContext);
+            bindableType.AddProperty("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject), GetTemplatedParent, SetTemplatedParent);
+            return bindableType;
 		}
 
 		/// <summary>

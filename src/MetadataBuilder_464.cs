@@ -13,21 +13,21 @@ namespace UnoWeather.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableBuilder = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.ContentThemeTransition));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.ContentThemeTransition));
 			// The base builder must run into the same instance before the activator is added; it
 			// receives a non-null parent, so it adds no activator of its own.
-			MetadataBuilder_452.Build(bindableBuilder);
+			MetadataBuilder_452.Build(bindableType);
 			if(parent == null)
 			{
-				bindableBuilder.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 
             // The offsets are registered as double; each write goes to the dependency property
             // with the precedence given.
-            bindableBuilder.AddProperty("HorizontalOffset", typeof(double), GetHorizontalOffset, SetHorizontalOffset);
-            bindableBuilder.AddProperty("VerticalOffset", typeof(double), GetVerticalOffset, SetVerticalOffset);
-            return bindableBuilder;
+            bindableType.AddProperty("HorizontalOffset", typeof(double), GetHorizontalOffset, SetHorizontalOffset);
+            bindableType.AddProperty("VerticalOffset", typeof(double), GetVerticalOffset, SetVerticalOffset);
+            return bindableType;
 		}
 
 		private static object CreateInstance()

@@ -14,26 +14,26 @@ namespace UnoWeather.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableBuilder = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.Media.Animation.ContinuumNavigationTransitionInfo));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.Media.Animation.ContinuumNavigationTransitionInfo));
 			// Reuses the NavigationTransitionInfo accessors on this builder; their casts succeed
 			// because this type derives from NavigationTransitionInfo.
-			MetadataBuilder_463.Build(bindableBuilder);
+			MetadataBuilder_463.Build(bindableType);
 			// The activator is added only when this type is built directly, not when it serves as
 			// another type's parent.
 			if(parent == null)
 			{
-				bindableBuilder.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 
             // ExitElementContainer is registered as bool, like the other two flags.
-            bindableBuilder.AddProperty("ExitElementContainer", typeof(bool), GetExitElementContainer, SetExitElementContainer);
+            bindableType.AddProperty("ExitElementContainer", typeof(bool), GetExitElementContainer, SetExitElementContainer);
             // ExitElement is the only property here registered with an element type, UIElement,
             // rather than bool.
-            bindableBuilder.AddProperty("ExitElement", typeof(global::Windows.UI.Xaml.UIElement), GetExitElement, SetExitElement);
-            bindableBuilder.AddProperty("IsEntranceElement", typeof(bool), GetIsEntranceElement, SetIsEntranceElement);
-            bindableBuilder.AddProperty("IsExitElement", typeof(bool), GetIsExitElement, SetIsExitElement);
-            return bindableBuilder;
+            bindableType.AddProperty("ExitElement", typeof(global::Windows.UI.Xaml.UIElement), GetExitElement, SetExitElement);
+            bindableType.AddProperty("IsEntranceElement", typeof(bool), GetIsEntranceElement, SetIsEntranceElement);
+            bindableType.AddProperty("IsExitElement", typeof(bool), GetIsExitElement, SetIsExitElement);
+            return bindableType;
 		}
 
 		private static object CreateInstance()

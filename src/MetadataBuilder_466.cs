@@ -13,17 +13,17 @@ namespace UnoWeather.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableBuilder = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.Media.Animation.CubicEase));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.Media.Animation.CubicEase));
 			// The base builder adds no activator here because it receives a non-null parent, so
 			// the CubicEase activator below is the only one.
-			MetadataBuilder_454.Build(bindableBuilder);
+			MetadataBuilder_454.Build(bindableType);
 			if(parent == null)
 			{
-				bindableBuilder.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 
-            return bindableBuilder;
+            return bindableType;
 		}
 
 		private static object CreateInstance()

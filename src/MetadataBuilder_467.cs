@@ -14,17 +14,17 @@ namespace UnoWeather.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableBuilder = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.DiscreteColorKeyFrame));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.DiscreteColorKeyFrame));
 			// MetadataBuilder_461 sees a non-null parent, so it skips its ColorKeyFrame activator
 			// and this type gets its own.
-			MetadataBuilder_461.Build(bindableBuilder);
+			MetadataBuilder_461.Build(bindableType);
 			if(parent == null)
 			{
-				bindableBuilder.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 
-            return bindableBuilder;
+            return bindableType;
 		}
 
 		private static object CreateInstance()

@@ -14,17 +14,17 @@ namespace UnoWeather.Wasm
 
 		internal static Uno.UI.DataBinding.IBindableType Build(Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableBuilder = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.DiscreteDoubleKeyFrame));
 			// MetadataBuilder_469 adds no activator, so the DiscreteDoubleKeyFrame activator below
 			// is the only one this type gets.
-			MetadataBuilder_469.Build(bindableBuilder);
+			MetadataBuilder_469.Build(bindableType);
 			if(parent == null)
 			{
-				bindableBuilder.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 
-            return bindableBuilder;
+            return bindableType;
 		}
 
 		private static object CreateInstance()

@@ -15,21 +15,21 @@ namespace UnoWeather.Wasm
 		{
 			// No activator is registered, so the binding system cannot create a DoubleKeyFrame
 			// from this entry alone.
-			var bindableBuilder = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.DoubleKeyFrame));
 
             
             // Dispatcher and IsStoreInitialized are read-only here because no setter is passed.
-            bindableBuilder.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
-            bindableBuilder.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized);
+            bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher);
+            bindableType.AddProperty("IsStoreInitialized", typeof(bool), GetIsStoreInitialized);
             // Value is registered as double, so the binding system converts a value to double
             // before SetValue.
-            bindableBuilder.AddProperty("Value", typeof(double), GetValue, SetValue);
+            bindableType.AddProperty("Value", typeof(double), GetValue, SetValue);
             // The property order differs from the ColorKeyFrame list, but each name maps to the
             // matching dependency property, so lookups by name resolve the same.
-            bindableBuilder.AddProperty("KeyTime", typeof(global::Windows.UI.Xaml.Media.Animation.KeyTime), GetKeyTime, SetKeyTime);
-            bindableBuilder.AddProperty("DataContext", typeof(object), GetDataContext, SetDataContext);
-            bindableBuilder.AddProperty("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject), GetTemplatedParent, SetTemplatedParent);
-            return bindableBuilder;
+            bindableType.AddProperty("KeyTime", typeof(global::Windows.UI.Xaml.Media.Animation.KeyTime), GetKeyTime, SetKeyTime);
+            bindableType.AddProperty("DataContext", typeof(object), GetDataContext, SetDataContext);
+            bindableType.AddProperty("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject), GetTemplatedParent, SetTemplatedParent);
+            return bindableType;
 		}
 
 		/// <summary>

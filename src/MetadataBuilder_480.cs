@@ -42,25 +42,25 @@ namespace UnoWeather.Wasm
 		{
 			// The number passed to BindableType is not explained by the shown code; keep it as it
 			// stands when editing.
-			var g = parent ?? new Uno.UI.DataBinding.BindableType(14, typeof(global::Windows.UI.Xaml.Media.Animation.DrillInThemeAnimation));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(14, typeof(global::Windows.UI.Xaml.Media.Animation.DrillInThemeAnimation));
 			// The base builder runs first on the same object, so the inherited properties are
 			// registered before this type's own properties.
-			global::UnoWeather.Wasm.MetadataBuilder_459.Build(g);
+			global::UnoWeather.Wasm.MetadataBuilder_459.Build(bindableType);
 
 			// A derived builder passes its own object in as parent; only the outermost call
 			// registers an activator, so a base type never creates instances for a subtype.
 			if (parent == null) // assign activator to most specific type builder only
 			{
-				g.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 			// Each property is registered by name with its declared type, and paired with a getter
 			// and a setter that go through the dependency property.
-			g.AddProperty("EntranceTargetName", typeof(string), GetEntranceTargetName, SetEntranceTargetName);
-			g.AddProperty("EntranceTarget", typeof(Windows.UI.Xaml.DependencyObject), GetEntranceTarget, SetEntranceTarget);
-			g.AddProperty("ExitTargetName", typeof(string), GetExitTargetName, SetExitTargetName);
-			g.AddProperty("ExitTarget", typeof(Windows.UI.Xaml.DependencyObject), GetExitTarget, SetExitTarget);
-			return g;
+			bindableType.AddProperty("EntranceTargetName", typeof(string), GetEntranceTargetName, SetEntranceTargetName);
+			bindableType.AddProperty("EntranceTarget", typeof(Windows.UI.Xaml.DependencyObject), GetEntranceTarget, SetEntranceTarget);
+			bindableType.AddProperty("ExitTargetName", typeof(string), GetExitTargetName, SetExitTargetName);
+			bindableType.AddProperty("ExitTarget", typeof(Windows.UI.Xaml.DependencyObject), GetExitTarget, SetExitTarget);
+			return bindableType;
 		}
 
 		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.DrillInThemeAnimation(); }

@@ -38,20 +38,20 @@ namespace UnoWeather.Wasm
 		{
 			// The number passed to BindableType is not explained by the shown code; keep it as it
 			// stands when editing.
-			var g = parent ?? new Uno.UI.DataBinding.BindableType(11, typeof(global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(11, typeof(global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation));
 			// Base properties come from MetadataBuilder_459, and it fills in this same object
 			// before TargetName is added.
-			global::UnoWeather.Wasm.MetadataBuilder_459.Build(g);
+			global::UnoWeather.Wasm.MetadataBuilder_459.Build(bindableType);
 
 			// A derived builder passes its own object in as parent and creates the instance
 			// itself; only the outermost call adds an activator.
 			if (parent == null) // assign activator to most specific type builder only
 			{
-				g.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			g.AddProperty("TargetName", typeof(string), GetTargetName, SetTargetName);
-			return g;
+			bindableType.AddProperty("TargetName", typeof(string), GetTargetName, SetTargetName);
+			return bindableType;
 		}
 
 		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation(); }

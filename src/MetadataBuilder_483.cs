@@ -38,20 +38,20 @@ namespace UnoWeather.Wasm
 		{
 			// The number passed to BindableType is not explained by the shown code; keep it as it
 			// stands when editing.
-			var g = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::Windows.UI.Xaml.Media.Animation.EasingColorKeyFrame));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::Windows.UI.Xaml.Media.Animation.EasingColorKeyFrame));
 			// Base properties come from MetadataBuilder_461, which fills in this same object
 			// before EasingFunction is added.
-			global::UnoWeather.Wasm.MetadataBuilder_461.Build(g);
+			global::UnoWeather.Wasm.MetadataBuilder_461.Build(bindableType);
 
 			// Only the outermost call adds an activator, so a subtype's builder creates its own
 			// type and never an EasingColorKeyFrame.
 			if (parent == null) // assign activator to most specific type builder only
 			{
-				g.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			g.AddProperty("EasingFunction", typeof(Windows.UI.Xaml.Media.Animation.EasingFunctionBase), GetEasingFunction, SetEasingFunction);
-			return g;
+			bindableType.AddProperty("EasingFunction", typeof(Windows.UI.Xaml.Media.Animation.EasingFunctionBase), GetEasingFunction, SetEasingFunction);
+			return bindableType;
 		}
 
 		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.EasingColorKeyFrame(); }

@@ -38,22 +38,22 @@ namespace UnoWeather.Wasm
 		{
 			// The number passed to BindableType is not explained by the shown code; keep it as it
 			// stands when editing.
-			var g = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.Media.Animation.EdgeUIThemeTransition));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(5, typeof(global::Windows.UI.Xaml.Media.Animation.EdgeUIThemeTransition));
 			// Base properties come from MetadataBuilder_452, which fills in this same object
 			// before Edge is added.
-			global::UnoWeather.Wasm.MetadataBuilder_452.Build(g);
+			global::UnoWeather.Wasm.MetadataBuilder_452.Build(bindableType);
 
 			// Only the outermost call adds an activator, so a subtype's builder creates its own
 			// type and never an EdgeUIThemeTransition.
 			if (parent == null) // assign activator to most specific type builder only
 			{
-				g.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 			// Edge is registered with the type EdgeTransitionLocation, so a bound value has to be
 			// of that type.
-			g.AddProperty("Edge", typeof(Windows.UI.Xaml.Controls.Primitives.EdgeTransitionLocation), GetEdge, SetEdge);
-			return g;
+			bindableType.AddProperty("Edge", typeof(Windows.UI.Xaml.Controls.Primitives.EdgeTransitionLocation), GetEdge, SetEdge);
+			return bindableType;
 		}
 
 		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.EdgeUIThemeTransition(); }

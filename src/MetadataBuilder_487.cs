@@ -38,23 +38,23 @@ namespace UnoWeather.Wasm
 		{
 			// The number passed to BindableType is not explained by the shown code; keep it as it
 			// stands when editing.
-			var g = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::Windows.UI.Xaml.Media.Animation.ElasticEase));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::Windows.UI.Xaml.Media.Animation.ElasticEase));
 			// Base properties come from MetadataBuilder_454, which fills in this same object
 			// before Oscillations and Springiness are added.
-			global::UnoWeather.Wasm.MetadataBuilder_454.Build(g);
+			global::UnoWeather.Wasm.MetadataBuilder_454.Build(bindableType);
 
 			// Only the outermost call adds an activator, so a subtype's builder creates its own
 			// type and never an ElasticEase.
 			if (parent == null) // assign activator to most specific type builder only
 			{
-				g.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 			// Oscillations is registered as int and Springiness as double, and a set value is
 			// passed through without conversion.
-			g.AddProperty("Oscillations", typeof(int), GetOscillations, SetOscillations);
-			g.AddProperty("Springiness", typeof(double), GetSpringiness, SetSpringiness);
-			return g;
+			bindableType.AddProperty("Oscillations", typeof(int), GetOscillations, SetOscillations);
+			bindableType.AddProperty("Springiness", typeof(double), GetSpringiness, SetSpringiness);
+			return bindableType;
 		}
 
 		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.ElasticEase(); }

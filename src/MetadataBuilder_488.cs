@@ -38,20 +38,20 @@ namespace UnoWeather.Wasm
 		{
 			// The number passed to BindableType is not explained by the shown code; keep it as it
 			// stands when editing.
-			var g = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.Media.Animation.EntranceNavigationTransitionInfo));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.Media.Animation.EntranceNavigationTransitionInfo));
 			// Base properties come from MetadataBuilder_463, which fills in this same object
 			// before IsTargetElement is added.
-			global::UnoWeather.Wasm.MetadataBuilder_463.Build(g);
+			global::UnoWeather.Wasm.MetadataBuilder_463.Build(bindableType);
 
 			// Only the outermost call adds an activator, so a subtype's builder creates its own
 			// type and never an EntranceNavigationTransitionInfo.
 			if (parent == null) // assign activator to most specific type builder only
 			{
-				g.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			g.AddProperty("IsTargetElement", typeof(bool), GetIsTargetElement, SetIsTargetElement);
-			return g;
+			bindableType.AddProperty("IsTargetElement", typeof(bool), GetIsTargetElement, SetIsTargetElement);
+			return bindableType;
 		}
 
 		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.EntranceNavigationTransitionInfo(); }

@@ -38,26 +38,26 @@ namespace UnoWeather.Wasm
 		{
 			// The number passed to BindableType is not explained by the shown code; keep it as it
 			// stands when editing.
-			var g = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::Windows.UI.Xaml.Media.Animation.EntranceThemeTransition));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(7, typeof(global::Windows.UI.Xaml.Media.Animation.EntranceThemeTransition));
 			// Base properties come from MetadataBuilder_452, which fills in this same object
 			// before the three offset and staggering properties are added.
-			global::UnoWeather.Wasm.MetadataBuilder_452.Build(g);
+			global::UnoWeather.Wasm.MetadataBuilder_452.Build(bindableType);
 
 			// Only the outermost call adds an activator, so a subtype's builder creates its own
 			// type and never an EntranceThemeTransition.
 			if (parent == null) // assign activator to most specific type builder only
 			{
-				g.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
 			// Both offsets are registered as float, not double, so a bound value has to be a
 			// float.
-			g.AddProperty("FromHorizontalOffset", typeof(float), GetFromHorizontalOffset, SetFromHorizontalOffset);
-			g.AddProperty("FromVerticalOffset", typeof(float), GetFromVerticalOffset, SetFromVerticalOffset);
+			bindableType.AddProperty("FromHorizontalOffset", typeof(float), GetFromHorizontalOffset, SetFromHorizontalOffset);
+			bindableType.AddProperty("FromVerticalOffset", typeof(float), GetFromVerticalOffset, SetFromVerticalOffset);
 			// The properties are registered one after another on the same object; a name that
 			// repeats a base property is handled by AddProperty, which is not shown here.
-			g.AddProperty("IsStaggeringEnabled", typeof(bool), GetIsStaggeringEnabled, SetIsStaggeringEnabled);
-			return g;
+			bindableType.AddProperty("IsStaggeringEnabled", typeof(bool), GetIsStaggeringEnabled, SetIsStaggeringEnabled);
+			return bindableType;
 		}
 
 		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.EntranceThemeTransition(); }

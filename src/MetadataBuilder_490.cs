@@ -38,20 +38,20 @@ namespace UnoWeather.Wasm
 		{
 			// The number passed to BindableType is not explained by the shown code; keep it as it
 			// stands when editing.
-			var g = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.ExponentialEase));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Media.Animation.ExponentialEase));
 			// Base properties come from MetadataBuilder_454, which fills in this same object
 			// before Exponent is added.
-			global::UnoWeather.Wasm.MetadataBuilder_454.Build(g);
+			global::UnoWeather.Wasm.MetadataBuilder_454.Build(bindableType);
 
 			// Only the outermost call adds an activator, so a subtype's builder creates its own
 			// type and never an ExponentialEase.
 			if (parent == null) // assign activator to most specific type builder only
 			{
-				g.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			g.AddProperty("Exponent", typeof(double), GetExponent, SetExponent);
-			return g;
+			bindableType.AddProperty("Exponent", typeof(double), GetExponent, SetExponent);
+			return bindableType;
 		}
 
 		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.ExponentialEase(); }

@@ -38,20 +38,20 @@ namespace UnoWeather.Wasm
 		{
 			// The number passed to BindableType is not explained by the shown code; keep it as it
 			// stands when editing.
-			var g = parent ?? new Uno.UI.DataBinding.BindableType(11, typeof(global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation));
+			var bindableType = parent ?? new Uno.UI.DataBinding.BindableType(11, typeof(global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation));
 			// Base properties come from MetadataBuilder_459, which fills in this same object
 			// before TargetName is added.
-			global::UnoWeather.Wasm.MetadataBuilder_459.Build(g);
+			global::UnoWeather.Wasm.MetadataBuilder_459.Build(bindableType);
 
 			// Only the outermost call adds an activator, so a subtype's builder creates its own
 			// type and never a FadeInThemeAnimation.
 			if (parent == null) // assign activator to most specific type builder only
 			{
-				g.AddActivator(CreateInstance);
+				bindableType.AddActivator(CreateInstance);
 			}
 
-			g.AddProperty("TargetName", typeof(string), GetTargetName, SetTargetName);
-			return g;
+			bindableType.AddProperty("TargetName", typeof(string), GetTargetName, SetTargetName);
+			return bindableType;
 		}
 
 		private static object CreateInstance() { return new global::Windows.UI.Xaml.Media.Animation.FadeInThemeAnimation(); }
